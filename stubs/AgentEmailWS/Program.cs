@@ -11,7 +11,7 @@ builder.Services.AddSingleton<AgentEmailWS>();
 builder.Services.AddSoapCore();
 var app = builder.Build();
 ((IApplicationBuilder)app).UseSoapEndpoint<AgentEmailWS>("/AgentEmailWS.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
-app.MapGet("/outbox", (AgentEmailWS service) => service.Outbox);
+app.MapGet("/outbox", (AgentEmailWS service) => { lock (service.Outbox) return service.Outbox.ToArray(); });
 app.Run(builder.Configuration["urls"] ?? "http://127.0.0.1:8088");
 
 [ServiceContract(Namespace = Ns)]
